@@ -1,0 +1,7 @@
+/// <summary>
+/// Factory for IStatusReporter objects; it does not fix their lifetime.
+/// </summary>
+internal interface IStatusProvider
+{
+    IStatusReporter CreateStatusReporter();
+}
